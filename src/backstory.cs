@@ -187,10 +187,9 @@ namespace 新宿仇之路
                 jiaose1.Enabled = true;
 
                 string content = File.ReadAllText(filePath0).Trim();
-                // int.Parse throws a FormatException if the trimmed text is empty or not a plain
-                // integer, for example "3x". Nothing here catches it, so the exception leaves the
-                // Load handler. That happens before any ending file is read.
-                content0 = int.Parse(content);
+                // If the trimmed text is empty or not a plain integer, for example "3x", TryParse
+                // leaves content0 at 0, as a missing gmr.sav does, and the count check still runs.
+                int.TryParse(content, out content0);
             }
             else
             {
