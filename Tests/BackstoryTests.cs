@@ -34,16 +34,22 @@ namespace 新宿仇之路.Tests
         /// <summary>
         /// Starts the program through its own Main and runs act on the window once it is up; with no
         /// act the window must close by itself. Every other window that opens (a dialog, the message
-        /// box) is recorded and closed by a second timer, as Mono fires no timer while its Tick runs.
+        /// box) is recorded, handed to inspect and closed by a second timer, as Mono fires no timer
+        /// while its Tick runs.
         /// </summary>
-        static List<Form> Start(Action<backstory> act)
+        static List<Form> Start(Action<backstory> act, Action<Form> inspect = null)
         {
             var opened = new List<Form>();
             Exception failure = null;
             var closer = new Timer { Interval = 100 };
             closer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !(f is backstory)).ToList()) { opened.Add(f); f.Close(); }
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !(f is backstory)).ToList())
+                {
+                    opened.Add(f);
+                    try { inspect?.Invoke(f); } catch (Exception ex) { failure = ex; }
+                    f.Close();
+                }
             };
             var actor = new Timer { Interval = 100 };
             int quiet = 0;
@@ -126,9 +132,9 @@ namespace 新宿仇之路.Tests
         public void StoryButtonShowsTheStoryLineByLine()
         {
             LaySaves(null);
-            var opened = Start(w => Button(w, "bsbutton1").PerformClick());
-            var article = Assert.IsType<ArticleForm>(Assert.Single(opened));
-            var lines = ((RichTextBox)article.Controls["articleBox"]).Lines;
+            string[] lines = null;
+            var opened = Start(w => Button(w, "bsbutton1").PerformClick(), f => lines = ((RichTextBox)f.Controls["articleBox"]).Lines);
+            Assert.IsType<ArticleForm>(Assert.Single(opened));
             Assert.Equal(new[] { "故事背景：", "" }, lines.Take(2));
             Assert.Equal(new[] { "", "（提示：进入游戏后按F12能查看游戏帮助与教程）" }, lines.Skip(lines.Length - 2));
         }
@@ -156,9 +162,10 @@ namespace 新宿仇之路.Tests
         {
             // jiaose1 shows set 29 once any of e1 to e14 exists, whatever it holds; e15 to e18 leave it at 1.
             LaySaves("1", (ending, text));
-            var opened = Start(w => Button(w, button).PerformClick());
-            var image = Assert.IsType<FormImage>(Assert.Single(opened));
-            AssertShows(set, ((PictureBox)image.Controls["pictureBox1"]).Image);
+            Image shown = null;
+            var opened = Start(w => Button(w, button).PerformClick(), f => shown = ((PictureBox)f.Controls["pictureBox1"]).Image);
+            Assert.IsType<FormImage>(Assert.Single(opened));
+            AssertShows(set, shown);
         }
 
         [Fact]

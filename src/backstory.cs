@@ -131,6 +131,7 @@ namespace 新宿仇之路
             // open at a time.
             ArticleForm a = new ArticleForm(story);
             a.ShowDialog();
+            a.Dispose();
         }
 
         private void bsbutton2_MouseEnter(object sender, EventArgs e)
@@ -591,6 +592,7 @@ namespace 新宿仇之路
             {
                 FormImage a = new FormImage(1);
                 a.ShowDialog();
+                a.Dispose();
             }
             else
             {
@@ -598,6 +600,7 @@ namespace 新宿仇之路
                 // instead of 1, and bsbutton5, which uses 30.
                 FormImage a = new FormImage(29);
                 a.ShowDialog();
+                a.Dispose();
             }
         }
         /// <summary>
@@ -607,135 +610,161 @@ namespace 新宿仇之路
         {
             FormImage a = new FormImage(9);
             a.ShowDialog();
+            a.Dispose();
         }
         private void jiaose2_Click(object sender, EventArgs e)
         {
             FormImage a = new FormImage(2);
             a.ShowDialog();
+            a.Dispose();
         }
         private void jiaose3_Click(object sender, EventArgs e)
         {
             FormImage a = new FormImage(3);
             a.ShowDialog();
+            a.Dispose();
         }
         private void jiaose4_Click(object sender, EventArgs e)
         {
             FormImage a = new FormImage(4);
             a.ShowDialog();
+            a.Dispose();
         }
         private void jiaose5_Click(object sender, EventArgs e)
         {
             FormImage a = new FormImage(5);
             a.ShowDialog();
+            a.Dispose();
         }
         private void jiaose6_Click(object sender, EventArgs e)
         {
             FormImage a = new FormImage(6);
             a.ShowDialog();
+            a.Dispose();
         }
         private void jiaose7_Click(object sender, EventArgs e)
         {
             FormImage a = new FormImage(7);
             a.ShowDialog();
+            a.Dispose();
         }
         private void jiaose8_Click(object sender, EventArgs e)
         {
             FormImage a = new FormImage(8);
             a.ShowDialog();
+            a.Dispose();
         }
         private void jiaose10_Click(object sender, EventArgs e)
         {
             FormImage a = new FormImage(10);
             a.ShowDialog();
+            a.Dispose();
         }
         private void jiaose11_Click(object sender, EventArgs e)
         {
             FormImage a = new FormImage(11);
             a.ShowDialog();
+            a.Dispose();
         }
         private void jiaose12_Click(object sender, EventArgs e)
         {
             FormImage a = new FormImage(12);
             a.ShowDialog();
+            a.Dispose();
         }
         private void jiaose13_Click(object sender, EventArgs e)
         {
             FormImage a = new FormImage(13);
             a.ShowDialog();
+            a.Dispose();
         }
         private void jiaose14_Click(object sender, EventArgs e)
         {
             FormImage a = new FormImage(14);
             a.ShowDialog();
+            a.Dispose();
         }
         private void jiaose15_Click(object sender, EventArgs e)
         {
             FormImage a = new FormImage(15);
             a.ShowDialog();
+            a.Dispose();
         }
         private void jiaose16_Click(object sender, EventArgs e)
         {
             FormImage a = new FormImage(16);
             a.ShowDialog();
+            a.Dispose();
         }
         private void jiaose17_Click(object sender, EventArgs e)
         {
             FormImage a = new FormImage(17);
             a.ShowDialog();
+            a.Dispose();
         }
         private void jiaose18_Click(object sender, EventArgs e)
         {
             FormImage a = new FormImage(18);
             a.ShowDialog();
+            a.Dispose();
         }
         private void jiaose19_Click(object sender, EventArgs e)
         {
             FormImage a = new FormImage(19);
             a.ShowDialog();
+            a.Dispose();
         }
         private void jiaose20_Click(object sender, EventArgs e)
         {
             FormImage a = new FormImage(20);
             a.ShowDialog();
+            a.Dispose();
         }
         private void jiaose21_Click(object sender, EventArgs e)
         {
             FormImage a = new FormImage(21);
             a.ShowDialog();
+            a.Dispose();
         }
         private void jiaose22_Click(object sender, EventArgs e)
         {
             FormImage a = new FormImage(22);
             a.ShowDialog();
+            a.Dispose();
         }
 
         private void jiaose23_Click(object sender, EventArgs e)
         {
             FormImage a = new FormImage(23);
             a.ShowDialog();
+            a.Dispose();
         }
         private void jiaose24_Click(object sender, EventArgs e)
         {
             FormImage a = new FormImage(24);
             a.ShowDialog();
+            a.Dispose();
         }
 
         private void jiaose25_Click(object sender, EventArgs e)
         {
             FormImage a = new FormImage(25);
             a.ShowDialog();
+            a.Dispose();
         }
 
         private void jiaose26_Click(object sender, EventArgs e)
         {
             FormImage a = new FormImage(26);
             a.ShowDialog();
+            a.Dispose();
         }
 
         private void jiaose27_Click(object sender, EventArgs e)
         {
             FormImage a = new FormImage(27);
             a.ShowDialog();
+            a.Dispose();
         }
         private void bsbutton4_MouseEnter(object sender, EventArgs e)
         {
@@ -759,6 +788,7 @@ namespace 新宿仇之路
         {
             FormImage a = new FormImage(28);
             a.ShowDialog();
+            a.Dispose();
         }
 
         private void bsbutton5_Click(object sender, EventArgs e)
@@ -766,6 +796,7 @@ namespace 新宿仇之路
             // The poster uses image set 30, outside the range of the portrait buttons.
             FormImage a = new FormImage(30);
             a.ShowDialog();
+            a.Dispose();
         }
         private void bsbutton5_MouseEnter(object sender, EventArgs e)
         {
