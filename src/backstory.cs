@@ -778,10 +778,9 @@ namespace 新宿仇之路
         {
             // Anchor the tooltip at the bottom centre of the button. With Width 150 and Height 50
             // this is (75, 50) relative to the button. It stays up for 2000 ms.
-            Point key = new Point(bsbutton4.Width / 2, bsbutton4.Height);
             // The text says endings must be cleared on normal difficulty or higher. Load itself
             // checks only the content of the save files.
-            toolTip1.Show("以普通及以上难度通关不同的结局以解锁各个角色故事介绍", bsbutton4, key, 2000);
+            toolTip1.Show("以普通及以上难度通关不同的结局以解锁各个角色故事介绍", bsbutton4, new Point(bsbutton4.Width / 2, bsbutton4.Height), 2000);
         }
 
         private void jiaose28_Click(object sender, EventArgs e)
