@@ -76,7 +76,7 @@ namespace 新宿仇之路
         /// Number of ending files found during Load. It only ever grows, and the form reads the
         /// files only once, in Load.
         /// </summary>
-        int fn = 0;
+        int endingFileCount = 0;
         /// <summary>
         /// The designer leaves every jiaose button showing the empty frame image. Load swaps in a
         /// portrait and enables a button only when its file check passes.
@@ -202,7 +202,7 @@ namespace 新宿仇之路
                 // Count the file as soon as it exists, before its content is checked. The final
                 // comparison with content0 depends on this count covering all eighteen files the
                 // same way, so each new ending block needs the same increment.
-                fn++;
+                endingFileCount++;
 
                 // Only the trimmed text is kept. Trim removes the surrounding whitespace and
                 // newline a text editor may add, so "30444\r\n" still matches.
@@ -233,7 +233,7 @@ namespace 新宿仇之路
             }
             if (File.Exists(filePath2))
             {
-                fn++;
+                endingFileCount++;
                 content2 = File.ReadAllText(filePath2).Trim();
                 if (content2 == "23032" || content2 == "34548")
                 {
@@ -255,7 +255,7 @@ namespace 新宿仇之路
             }
             if (File.Exists(filePath3))
             {
-                fn++;
+                endingFileCount++;
                 content3 = File.ReadAllText(filePath3).Trim();
                 if (content3 == "20260" || content3 == "30390")
                 {
@@ -277,7 +277,7 @@ namespace 新宿仇之路
             }
             if (File.Exists(filePath4))
             {
-                fn++;
+                endingFileCount++;
                 content4 = File.ReadAllText(filePath4).Trim();
                 if (content4 == "27928" || content4 == "41892")
                 {
@@ -299,7 +299,7 @@ namespace 新宿仇之路
             }
             if (File.Exists(filePath5))
             {
-                fn++;
+                endingFileCount++;
                 content5 = File.ReadAllText(filePath5).Trim();
                 if (content5 == "22388" || content5 == "33582")
                 {
@@ -317,7 +317,7 @@ namespace 新宿仇之路
             }
             if (File.Exists(filePath6))
             {
-                fn++;
+                endingFileCount++;
                 content6 = File.ReadAllText(filePath6).Trim();
                 if (content6 == "28914" || content6 == "43371")
                 {
@@ -335,7 +335,7 @@ namespace 新宿仇之路
             }
             if (File.Exists(filePath7))
             {
-                fn++;
+                endingFileCount++;
                 content7 = File.ReadAllText(filePath7).Trim();
                 if (content7 == "33158" || content7 == "49737")
                 {
@@ -353,7 +353,7 @@ namespace 新宿仇之路
             }
             if (File.Exists(filePath8))
             {
-                fn++;
+                endingFileCount++;
                 content8 = File.ReadAllText(filePath8).Trim();
                 if (content8 == "29772" || content8 == "44658")
                 {
@@ -371,7 +371,7 @@ namespace 新宿仇之路
             }
             if (File.Exists(filePath9))
             {
-                fn++;
+                endingFileCount++;
                 content9 = File.ReadAllText(filePath9).Trim();
                 if (content9 == "28760" || content9 == "43140")
                 {
@@ -393,7 +393,7 @@ namespace 新宿仇之路
             }
             if (File.Exists(filePath10))
             {
-                fn++;
+                endingFileCount++;
                 content10 = File.ReadAllText(filePath10).Trim();
                 if (content10 == "39040" || content10 == "58560")
                 {
@@ -411,7 +411,7 @@ namespace 新宿仇之路
             }
             if (File.Exists(filePath11))
             {
-                fn++;
+                endingFileCount++;
                 content11 = File.ReadAllText(filePath11).Trim();
                 if (content11 == "30392" || content11 == "45588")
                 {
@@ -429,7 +429,7 @@ namespace 新宿仇之路
             }
             if (File.Exists(filePath12))
             {
-                fn++;
+                endingFileCount++;
                 content12 = File.ReadAllText(filePath12).Trim();
                 if (content12 == "28144" || content12 == "42216")
                 {
@@ -447,7 +447,7 @@ namespace 新宿仇之路
             }
             if (File.Exists(filePath13))
             {
-                fn++;
+                endingFileCount++;
                 content13 = File.ReadAllText(filePath13).Trim();
                 if (content13 == "23844" || content13 == "35766")
                 {
@@ -469,7 +469,7 @@ namespace 新宿仇之路
             }
             if (File.Exists(filePath14))
             {
-                fn++;
+                endingFileCount++;
                 content14 = File.ReadAllText(filePath14).Trim();
                 if (content14 == "26178" || content14 == "39267")
                 {
@@ -487,7 +487,7 @@ namespace 新宿仇之路
             }
             if (File.Exists(filePath15))
             {
-                fn++;
+                endingFileCount++;
                 content15 = File.ReadAllText(filePath15).Trim();
                 if (content15 == "34124" || content15 == "51186")
                 {
@@ -511,7 +511,7 @@ namespace 新宿仇之路
             }
             if (File.Exists(filePath16))
             {
-                fn++;
+                endingFileCount++;
                 content16 = File.ReadAllText(filePath16).Trim();
                 if (content16 == "32228" || content16 == "48342")
                 {
@@ -533,7 +533,7 @@ namespace 新宿仇之路
             }
             if (File.Exists(filePath17))
             {
-                fn++;
+                endingFileCount++;
                 content17 = File.ReadAllText(filePath17).Trim();
                 if (content17 == "30664" || content17 == "45996")
                 {
@@ -551,7 +551,7 @@ namespace 新宿仇之路
             }
             if (File.Exists(filePath18))
             {
-                fn++;
+                endingFileCount++;
                 content18 = File.ReadAllText(filePath18).Trim();
                 if (content18 == "34362" || content18 == "51543")
                 {
@@ -571,12 +571,12 @@ namespace 新宿仇之路
                 jiaose26.Enabled = false;
                 jiaose27.Enabled = false;
             }
-            // Stop if fn is greater than the integer in gmr.sav. fn counts the ending files found,
+            // Stop if endingFileCount is greater than the integer in gmr.sav. It counts the ending files found,
             // not the ones whose content matched, so a file with unexpected content still counts.
             // If gmr.sav is missing, content0 stays 0 and any single ending file is enough to
             // trigger the message and Application.Exit. This check runs after all the buttons have
             // been set.
-            if (fn > content0)
+            if (endingFileCount > content0)
             {
                 MessageBox.Show("游戏存档读取错误！请勿人为修改、混用旧版、或用他人的游戏存档！");
                 Application.Exit();
